@@ -18,6 +18,102 @@ namespace AxpeldeRia
         }
     }
 
+    public delegate void __Trend_CursorChangeEventHandler(object sender, __Trend_CursorChangeEvent e);
+
+    public class __Trend_KeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+        
+        public __Trend_KeyDownEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void __Trend_KeyDownEventHandler(object sender, __Trend_KeyDownEvent e);
+
+    public class __Trend_KeyPressEvent
+    {
+        public short keyAscii;
+        
+        public __Trend_KeyPressEvent(short keyAscii)
+        {
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    public delegate void __Trend_KeyPressEventHandler(object sender, __Trend_KeyPressEvent e);
+
+    public class __Trend_KeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+        
+        public __Trend_KeyUpEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void __Trend_KeyUpEventHandler(object sender, __Trend_KeyUpEvent e);
+
+    public class __Trend_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+        
+        public __Trend_MouseDownEvent(short button, short shift, float x, float y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void __Trend_MouseDownEventHandler(object sender, __Trend_MouseDownEvent e);
+
+    public class __Trend_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+        
+        public __Trend_MouseMoveEvent(short button, short shift, float x, float y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void __Trend_MouseMoveEventHandler(object sender, __Trend_MouseMoveEvent e);
+
+    public class __Trend_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+        
+        public __Trend_MouseUpEvent(short button, short shift, float x, float y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void __Trend_MouseUpEventHandler(object sender, __Trend_MouseUpEvent e);
+
     /// <summary>
     /// No class interface is generated, so COM reaches this object only through the __Trend
     /// interface.
