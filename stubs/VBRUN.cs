@@ -5,5 +5,6 @@ namespace VBRUN
     public enum MousePointerConstants
     {
         vbDefault = 0,
+        vbCrosshair = 2,
     }
 }

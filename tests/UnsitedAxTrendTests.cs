@@ -4,7 +4,7 @@ using Xunit;
 
 namespace tests
 {
-    public class AxTrendEventTests
+    public class UnsitedAxTrendTests
     {
         [Fact]
         public void ControlEventsReachHandlersAndWhatTheyWriteComesBack()
