@@ -593,6 +593,7 @@ namespace peldeRia
     /// The events of __Trend as .NET events, one delegate each.
     /// </summary>
     [ComVisible(false)]
+    [ComEventInterface(typeof(__Trend), typeof(__Trend_EventProvider))]
     public interface __Trend_Event
     {
         

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 namespace peldeRia
 {
 	/// <summary>
@@ -507,6 +509,141 @@ namespace peldeRia
             {
                 MouseUpDelegate(ref button, ref shift, ref x, ref y);
             }
+        }
+    }
+
+    /// <summary>
+    /// Connects the control's events to handlers: each handler added gets a __Trend_SinkHelper of
+    /// its own, advised on the control's connection point for __Trend, and removing the handler
+    /// unadvises that helper by its cookie.
+    /// </summary>
+    internal sealed class __Trend_EventProvider : __Trend_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private List<__Trend_SinkHelper> m_aEventSinkHelpers;
+
+        public __Trend_EventProvider(object pointContainer)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer)pointContainer;
+        }
+
+        private void Add(Action<__Trend_SinkHelper> setDelegate)
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    Guid iid = typeof(__Trend).GUID;
+                    this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
+                    this.m_aEventSinkHelpers = new List<__Trend_SinkHelper>();
+                }
+                __Trend_SinkHelper helper = new __Trend_SinkHelper();
+                setDelegate(helper);
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+        }
+
+        private void Remove(Delegate handler, Func<__Trend_SinkHelper, Delegate> heldDelegate)
+        {
+            lock (this)
+            {
+                __Trend_SinkHelper helper = this.m_aEventSinkHelpers?.Find(h => heldDelegate(h) != null && heldDelegate(h).Equals(handler));
+                if (helper != null)
+                {
+                    this.m_aEventSinkHelpers.Remove(helper);
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            lock (this)
+            {
+                if (this.m_aEventSinkHelpers == null)
+                {
+                    return;
+                }
+                foreach (__Trend_SinkHelper helper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                this.m_aEventSinkHelpers.Clear();
+            }
+        }
+
+        public event __Trend_ResizeEventHandler Resize
+        {
+            add { this.Add(helper => helper.m_ResizeDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_ResizeDelegate); }
+        }
+
+        public event __Trend_CursorChangeEventHandler CursorChange
+        {
+            add { this.Add(helper => helper.m_CursorChangeDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_CursorChangeDelegate); }
+        }
+
+        public event __Trend_TrackResizeEventHandler TrackResize
+        {
+            add { this.Add(helper => helper.m_TrackResizeDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_TrackResizeDelegate); }
+        }
+
+        public event __Trend_PanEventHandler Pan
+        {
+            add { this.Add(helper => helper.m_PanDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_PanDelegate); }
+        }
+
+        public event __Trend_ClickEventHandler Click
+        {
+            add { this.Add(helper => helper.m_ClickDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_ClickDelegate); }
+        }
+
+        public event __Trend_DblClickEventHandler DblClick
+        {
+            add { this.Add(helper => helper.m_DblClickDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_DblClickDelegate); }
+        }
+
+        public event __Trend_KeyDownEventHandler KeyDown
+        {
+            add { this.Add(helper => helper.m_KeyDownDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_KeyDownDelegate); }
+        }
+
+        public event __Trend_KeyPressEventHandler KeyPress
+        {
+            add { this.Add(helper => helper.m_KeyPressDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_KeyPressDelegate); }
+        }
+
+        public event __Trend_KeyUpEventHandler KeyUp
+        {
+            add { this.Add(helper => helper.m_KeyUpDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_KeyUpDelegate); }
+        }
+
+        public event __Trend_MouseDownEventHandler MouseDown
+        {
+            add { this.Add(helper => helper.m_MouseDownDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_MouseDownDelegate); }
+        }
+
+        public event __Trend_MouseMoveEventHandler MouseMove
+        {
+            add { this.Add(helper => helper.m_MouseMoveDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_MouseMoveDelegate); }
+        }
+
+        public event __Trend_MouseUpEventHandler MouseUp
+        {
+            add { this.Add(helper => helper.m_MouseUpDelegate = value); }
+            remove { this.Remove(value, helper => helper.m_MouseUpDelegate); }
         }
     }
 }
