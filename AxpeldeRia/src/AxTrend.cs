@@ -110,10 +110,7 @@ namespace AxpeldeRia
 				// (R=255, G=0, B=0) becomes 0x000000FF, which is 255, and Color.Blue becomes
 				// 0x00FF0000. Alpha is dropped. A system colour such as SystemColors.Window
 				// becomes a system-colour reference with the high bit set, not its current RGB.
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				// The cast unboxes, so the boxed value must be exactly a UInt32 or it throws
-				// InvalidCastException. Every colour setter in this class relies on the same rule.
-				ocx.BackColor = ((System.UInt32) (tempOleColor));
+				ocx.BackColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -132,7 +129,7 @@ namespace AxpeldeRia
 				}
 				// The result is converted from the control's picture on each read, so two reads
 				// are not guaranteed to return the same Image object.
-				return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.BackPicture)));
+				return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.BackPicture);
 			}
 			set
 			{
@@ -158,7 +155,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MouseIcon", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.MouseIcon)));
+				return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.MouseIcon);
 			}
 			set
 			{
@@ -579,8 +576,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XTicColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.XTicColor = ((System.UInt32) (tempOleColor));
+				ocx.XTicColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -797,8 +793,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XBandColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.XBandColor = ((System.UInt32) (tempOleColor));
+				ocx.XBandColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -814,7 +809,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XBandPicture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.XBandPicture)));
+				return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.XBandPicture);
 			}
 			set
 			{
@@ -972,8 +967,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GridColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.GridColor = ((System.UInt32) (tempOleColor));
+				ocx.GridColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -1060,8 +1054,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SweepLineColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.SweepLineColor = ((System.UInt32) (tempOleColor));
+				ocx.SweepLineColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -1232,8 +1225,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BorderColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.BorderColor = ((System.UInt32) (tempOleColor));
+				ocx.BorderColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -1299,8 +1291,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BorderLight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.BorderLight = ((System.UInt32) (tempOleColor));
+				ocx.BorderLight = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -1324,8 +1315,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BorderShadow", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.BorderShadow = ((System.UInt32) (tempOleColor));
+				ocx.BorderShadow = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -1517,8 +1507,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VarLineColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.VarLineColor = ((System.UInt32) (tempOleColor));
+				ocx.VarLineColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -1647,8 +1636,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VarDigitalColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.VarDigitalColor = ((System.UInt32) (tempOleColor));
+				ocx.VarDigitalColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -1881,8 +1869,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackBackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.TrackBackColor = ((System.UInt32) (tempOleColor));
+				ocx.TrackBackColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -1898,7 +1885,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackBackPicture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.TrackBackPicture)));
+				return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.TrackBackPicture);
 			}
 			set
 			{
@@ -2098,8 +2085,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackYTicColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.TrackYTicColor = ((System.UInt32) (tempOleColor));
+				ocx.TrackYTicColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -2357,8 +2343,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackBandColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.TrackBandColor = ((System.UInt32) (tempOleColor));
+				ocx.TrackBandColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -2374,7 +2359,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TrackBandPicture", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.TrackBandPicture)));
+				return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.TrackBandPicture);
 			}
 			set
 			{
@@ -2514,8 +2499,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaptionColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.CaptionColor = ((System.UInt32) (tempOleColor));
+				ocx.CaptionColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -2658,7 +2642,7 @@ namespace AxpeldeRia
 				if (((ocx != null) 
 							&& (this.PropsValid() == true)))
 				{
-					return ((System.Drawing.Font)(System.Windows.Forms.AxHost.GetFontFromIFont(ocx.Font)));
+					return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.Font);
 				}
 				return base.Font;
 			}
@@ -2719,7 +2703,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Image", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.Image)));
+				return System.Windows.Forms.AxHost.GetPictureFromIPicture(ocx.Image);
 			}
 		}
 		
@@ -2830,8 +2814,7 @@ namespace AxpeldeRia
 				{
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CursorColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				object tempOleColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
-				ocx.CursorColor = ((System.UInt32) (tempOleColor));
+				ocx.CursorColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 		
@@ -3001,8 +2984,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFromLibrary", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.LoadFromLibrary(description);
-			return returnValue;
+			return ocx.LoadFromLibrary(description);
 		}
 		
 		/// <summary>
@@ -3014,8 +2996,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CursorValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double returnValue = ((double)(ocx.CursorValue(variableID)));
-			return returnValue;
+			return ocx.CursorValue(variableID);
 		}
 		
 		/// <summary>
@@ -3028,8 +3009,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.AddY(variableID, newValue);
-			return returnValue;
+			return ocx.AddY(variableID, newValue);
 		}
 		
 		/// <summary>
@@ -3042,8 +3022,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddYArray", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.AddYArray(variableID, ref vArray);
-			return returnValue;
+			return ocx.AddYArray(variableID, ref vArray);
 		}
 		
 		/// <summary>
@@ -3055,8 +3034,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddXY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.AddXY(variableID, xData, yData);
-			return returnValue;
+			return ocx.AddXY(variableID, xData, yData);
 		}
 		
 		/// <summary>
@@ -3068,8 +3046,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddXYArray", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.AddXYArray(variableID, ref vArray);
-			return returnValue;
+			return ocx.AddXYArray(variableID, ref vArray);
 		}
 		
 		/// <summary>
@@ -3170,8 +3147,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetXDisplay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.SetXDisplay(displayMin, displayMax);
-			return returnValue;
+			return ocx.SetXDisplay(displayMin, displayMax);
 		}
 		
 		/// <summary>
@@ -3184,8 +3160,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetYDisplay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.SetYDisplay(trackID, yMin, yMax, yDisplayMin, yDisplayMax);
-			return returnValue;
+			return ocx.SetYDisplay(trackID, yMin, yMax, yDisplayMin, yDisplayMax);
 		}
 		
 		/// <summary>
@@ -3199,8 +3174,7 @@ namespace AxpeldeRia
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXYValueFromBuf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetXYValueFromBuf(variableID, bufIndex, ref x, ref y);
-			return returnValue;
+			return ocx.GetXYValueFromBuf(variableID, bufIndex, ref x, ref y);
 		}
 		
 		/// <summary>
