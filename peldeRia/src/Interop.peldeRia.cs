@@ -9,7 +9,7 @@ namespace peldeRia
     /// compiles.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("4CB9557C-A87D-11D6-AFB0-0050BABCCA85")]
     public interface _Trend
     {
@@ -511,7 +511,7 @@ namespace peldeRia
     /// handler is never called.
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4240)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("4CB9557D-A87D-11D6-AFB0-0050BABCCA85")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __Trend

@@ -10,7 +10,7 @@ namespace peldeRia
 	/// ComImport class for the trend component; all members are implemented by the component
 	/// itself, and events are raised through the __Trend source interface.
 	/// </summary>
-	[ComImport, ComSourceInterfaces("peldeRia.__Trend\0\0"), ClassInterface((short)0), TypeLibType((short)32), Guid("D356F5E6-4060-4685-9165-8F39A85FE2EA")]
+	[ComImport, ComSourceInterfaces("peldeRia.__Trend\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FControl), Guid("D356F5E6-4060-4685-9165-8F39A85FE2EA")]
 	public class TrendClass : _Trend, Trend, __Trend_Event
 	{
 		/// <summary>
